@@ -1,0 +1,54 @@
+using gardenor.lims.adminpanel.Args.LinkedRequirementsForm;
+using gardenor.lims.adminpanel.Enums;
+using gardenor.lims.adminpanel.ValueObjects;
+using System;
+
+namespace gardenor.lims.adminpanel.Args.InsuranceProvider;
+
+/// <summary>
+/// Update input for an insurance provider. Unlike the organisation update, members are not
+/// nullable, so every field is sent and overwrites the stored value.
+/// </summary>
+public class UpdateInsuranceProviderArgs
+{
+    public string Name { get; init; }
+    public string Code { get; init; }
+    public string PhoneNumber { get; init; }
+    public bool IsActive { get; init; }
+    public bool AutoRenewal { get; init; }
+    public DateTime ContractStartDate { get; init; }
+    /// <summary>
+    /// Nothing here keeps ContractExpireDate after ContractStartDate.
+    /// </summary>
+    public DateTime ContractExpireDate { get; init; }
+    public PaymentTypeEnum PaymentType { get; init; }
+    public Guid ProviderCategoryId { get; init; }
+    public string ProviderCategoryName { get; init; }
+    public string AddressLine { get; init; }
+    public Guid CountryId { get; init; }
+    public string CountryName { get; init; }
+    public Guid StateId { get; init; }
+    public string StateName { get; init; }
+    public Guid CityId { get; init; }
+    public string CityName { get; init; }
+    public Guid RegionId { get; init; }
+    public string RegionName { get; init; }
+    public decimal VisitMinimumPaidPercentage { get; init; }
+    public int MaximumServicesNumber { get; init; }
+    public bool PortalLoginAccess { get; init; }
+    /// <summary>
+    /// Nullable, so portal credentials may be absent on update.
+    /// </summary>
+    public string? PortalLoginUserName { get; init; }
+    public string? PortalLoginPassword { get; init; }
+    public bool NotificationSkipped { get; init; }
+    public int MaximumCoverageLimitPerRequest { get; init; }
+    public int MaximumCoverageLimitPatientPerMonth { get; init; }
+    public int MaximumCoverageLimitPatientPerYear { get; init; }
+    public int MaximumRequestLimitPerPatient { get; init; }
+    /// <summary>
+    /// Has a public setter, so it can be changed after the object is built.
+    /// </summary>
+    public bool LinkedRequirementsFormOverriden { get; set; }
+    public CreateUpdateLinkedRequirementsFormArgs LinkedRequirementsForm { get; init; }
+}
