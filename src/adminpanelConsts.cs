@@ -44,7 +44,7 @@ public static class adminpanelConsts
     /// Accepts digit groups split by space, hyphen or dot, an optional leading plus, bracketed
     /// groups and an optional "x"/"ext" extension.
     /// </summary>
-    public const string GeneralRegex = @"^(\+\s ?)?((?<!\+.*)\(\+?\d+([\s\-\.]?\d+)?\)|\d+)([\s\-\.]?(\(\d+([\s\-\.]?\d+)?\)|\d+))*(\s? (x|ext\.?)\s?\d+)?$";
+    public const string GeneralRegex = @"^(\+\s?)?((?<!\+.*)\(\+?\d+([\s\-\.]?\d+)?\)|\d+)([\s\-\.]?(\(\d+([\s\-\.]?\d+)?\)|\d+))*(\s?(x|ext\.?)\s?\d+)?$";
 
     public const string DefaultUserMail = "@local.local";
     public const string CodeSequence = "CodeSequence";

@@ -22,7 +22,6 @@ using AbpExt.BranchAuthorityManagement;
 using Volo.Abp.Threading;
 using Volo.Abp.ObjectExtending;
 using Volo.Abp.ObjectExtending.Modularity;
-using Volo.Abp.Users;
 
 namespace gardenor.lims.adminpanel;
 
@@ -86,7 +85,7 @@ public class adminpanelDomainSharedModule : AbpModule
 
         // Both sections are bound by name; an absent section leaves the option defaults in place.
         Configure<FilemanagementApiOptions>(context.Services.GetConfiguration().GetSection(FilemanagementApiOptions.FilemanagementApiSection));
-        Configure<CacheExpirationOptions>(context.Services.GetConfiguration().GetSection(CacheExpirationOptions.CacheExpirationSection));
+        Configure<CacheExpirationOptions>(context.Services.GetConfiguration().GetSection(CacheExpirationOptions.Section));
     }
 }
 

@@ -8,7 +8,7 @@ public class pathologySettingDefinitionProvider : SettingDefinitionProvider
     {
         // Neither setting has a default; both read null until configured.
         context.Add(
-              new SettingDefinition(pathologySettings.PreviewReportURL)
+              new SettingDefinition(pathologySettings.PreviewReportUrl)
             );
 
         context.Add(

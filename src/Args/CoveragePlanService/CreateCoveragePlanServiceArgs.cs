@@ -1,7 +1,4 @@
-using gardenor.lims.adminpanel.Common.Enums;
 using gardenor.lims.adminpanel.Enums;
-using gardenor.lims.adminpanel.Models.CoveragePlanModels;
-using gardenor.lims.adminpanel.ValueObjects;
 using JetBrains.Annotations;
 
 namespace gardenor.lims.adminpanel.Args.CoveragePlanService;

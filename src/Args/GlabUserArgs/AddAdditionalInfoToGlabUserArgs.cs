@@ -1,5 +1,4 @@
 using gardenor.lims.adminpanel.Args.AdditionalInfo;
-using gardenor.lims.adminpanel.ValueObjects;
 
 namespace gardenor.lims.adminpanel.Args.GlabUserArgs;
 

@@ -1,4 +1,3 @@
-using gardenor.lims.adminpanel.ValueObjects;
 using JetBrains.Annotations;
 
 namespace gardenor.lims.adminpanel.Args.GlabUserArgs;

@@ -1,4 +1,3 @@
-using gardenor.lims.adminpanel.ValueObjects;
 
 namespace gardenor.lims.adminpanel.Args.GlabUserArgs;
 

@@ -1,6 +1,5 @@
 using gardenor.lims.adminpanel.Args.LinkedRequirementsForm;
 using gardenor.lims.adminpanel.Enums;
-using gardenor.lims.adminpanel.ValueObjects;
 using System;
 
 namespace gardenor.lims.adminpanel.Args.InsuranceProvider;

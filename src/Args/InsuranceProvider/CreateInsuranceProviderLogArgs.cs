@@ -1,5 +1,4 @@
 using gardenor.lims.adminpanel.Enums;
-using gardenor.lims.adminpanel.ValueObjects;
 
 namespace gardenor.lims.adminpanel.Args.InsuranceProvider;
 

@@ -1,4 +1,3 @@
-using gardenor.lims.adminpanel.Common.ValueObjects;
 using gardenor.lims.adminpanel.Enums;
 using JetBrains.Annotations;
 
