@@ -1,4 +1,5 @@
 using gardenor.lims.adminpanel.Common;
+using gardenor.lims.adminpanel.NotificationActions;
 using gardenor.lims.adminpanel.Options;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -37,5 +38,13 @@ public class ModuleTests
 
         Assert.Equal(expectedUrl, application.ServiceProvider.GetRequiredService<IOptions<FilemanagementApiOptions>>().Value.DownloadFileApiUrl);
         Assert.Equal(expectedHours, application.ServiceProvider.GetRequiredService<IOptions<CacheExpirationOptions>>().Value.Hours);
+    }
+
+    [Fact]
+    public void Notification_actions_provider_resolves_from_the_container()
+    {
+        using var application = StartApplication();
+
+        Assert.NotNull(application.ServiceProvider.GetService<adminpanelNotificationActionsDefinitionProvider>());
     }
 }
