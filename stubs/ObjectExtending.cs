@@ -76,7 +76,7 @@ namespace Volo.Abp.ObjectExtending.Modularity
     {
         public string Name { get; }
         public Type Type { get; }
-        public Dictionary<object, object?> Configuration { get; } = new();
+        public Dictionary<string, object?> Configuration { get; } = new();
         public ExtensionPropertyUI UI { get; } = new();
 
         public ExtensionPropertyConfiguration(string name, Type type)

@@ -12,7 +12,7 @@ public class SettingDefinition
     /// <summary>
     /// Read while no value is set at any level; null where the setting has no default.
     /// </summary>
-    public string? DefaultValue { get; set; }
+    public string? DefaultValue { get; }
 
     public SettingDefinition(string name, string? defaultValue = null)
     {
