@@ -6,16 +6,13 @@ namespace gardenor.lims.adminpanel;
 /// </summary>
 public static class adminpanelErrorCodes
 {
-    /// <summary>
-    /// The $ prefix has no placeholders, so these strings remain compile-time constants.
-    /// </summary>
-    public const string AlreadyExists = $"ErrorCode:Adminpanel:410";
-    public const string DoesNotExists = $"ErrorCode:Adminpanel:414";
-    public const string IsEmpty = $"ErrorCode:Adminpanel:412";
-    public const string InvalidAdditionalInfo = $"ErrorCode:Adminpanel:413";
-    public const string InvalidUserBranchRole = $"ErrorCode:Adminpanel:415";
-    public const string InvalidOrganizationPortalData = $"ErrorCode:Adminpanel:416";
-    public const string ShouldBeLargerThan = $"ErrorCode:Adminpanel:417";
+    public const string AlreadyExists = "ErrorCode:Adminpanel:410";
+    public const string DoesNotExists = "ErrorCode:Adminpanel:414";
+    public const string IsEmpty = "ErrorCode:Adminpanel:412";
+    public const string InvalidAdditionalInfo = "ErrorCode:Adminpanel:413";
+    public const string InvalidUserBranchRole = "ErrorCode:Adminpanel:415";
+    public const string InvalidOrganizationPortalData = "ErrorCode:Adminpanel:416";
+    public const string ShouldBeLargerThan = "ErrorCode:Adminpanel:417";
     public const string ExchangeRateMustHasValue = "ErrorCode:Adminpanel:418";
     public const string ExchangeRateMustBeOne = "ErrorCode:Adminpanel:419";
     public const string PriceListOrderError = "ErrorCode:Adminpanel:420";
